@@ -2,6 +2,7 @@
 # Builds the site and runs all the tests against a copy of it, served on 127.0.0.1:8081.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
+"$root/scripts/setup.sh"
 site=$(mktemp -d)
 cp -r "$root/site/." "$site"
 rm -rf "$site/bin" "$site/App_Data/ErrorLog.txt"
