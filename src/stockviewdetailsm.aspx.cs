@@ -633,13 +633,19 @@ public partial class StockViewDetailsM :FT.BasePage, System.Web.SessionState.IRe
                             trIndicator.Visible = false;
                         }
 
-                        // The current value and MTM value are always formatted to two decimals,
-                        // with no NA or empty check before the conversion.
+                        // The current value and MTM value keep "NA" and empty values as text, as
+                        // the buy price does, and any other value is formatted to two decimals.
                         tdCurrentValue.InnerText = drStockView["5045"].ToString().Trim();
-                        tdCurrentValue.InnerText = CommonMethods.FormatNumber(Convert.ToDouble(tdCurrentValue.InnerText), 2);
+                        if (tdCurrentValue.InnerText != "NA" && tdCurrentValue.InnerText != "")
+                        {
+                            tdCurrentValue.InnerText = CommonMethods.FormatNumber(Convert.ToDouble(tdCurrentValue.InnerText), 2);
+                        }
 
                         tdMTMValue.InnerText = drStockView["5046"].ToString().Trim();
-                        tdMTMValue.InnerText = CommonMethods.FormatNumber(Convert.ToDouble(tdMTMValue.InnerText), 2);
+                        if (tdMTMValue.InnerText != "NA" && tdMTMValue.InnerText != "")
+                        {
+                            tdMTMValue.InnerText = CommonMethods.FormatNumber(Convert.ToDouble(tdMTMValue.InnerText), 2);
+                        }
                     }
 
                     // The sell link is built only for a given symbol, the same condition that

@@ -30,6 +30,20 @@ namespace StockView.Tests
         }
 
         [Fact]
+        public void LinkIsBuiltWhenThe10xValuesAreNotNumbers()
+        {
+            Site.ClearUser("seller-10x");
+            Site.AddHolding("seller-10x", 1, "ABC", "INE000000201", ("1", "NSE"), ("3", "20501"), ("4", "1"), ("5001", "ABC Industries"),
+                ("5043", "NA"), ("5044", "B"), ("5045", "NA"), ("5046", ""), ("nSellOfDemat", "50"));
+
+            string page = new Browser().SignIn("seller-10x", "10.1").OpenPage("Exch=1&Sym=ABC&ISIN=INE000000201&Sel=DP");
+
+            Assert.Equal("NA", Browser.Cell(page, "tdCurrentValue"));
+            Assert.Equal("", Browser.Cell(page, "tdMTMValue"));
+            Assert.Equal("20501", Browser.SellLink(page)["Token"]);
+        }
+
+        [Fact]
         public void CrossedSelCodesTakeTheOtherQuantity()
         {
             AddHolding("seller-sel", "NSE", "20201");
