@@ -11,9 +11,9 @@ namespace StockView.Tests
                 ("nSellOfToday", "10"), ("nSellOfReceivables", "20"), ("nSellOfDemat", dematQty), ("nSellOfPOOL", poolQty));
         }
 
-        private static string OpenPage(string userId, string loginAllowed, string sel, string symbol = "ABC")
+        private static string OpenPage(string userId, string loginAllowed, string sel, string symbol = "ABC", string managerVersion = "9.5")
         {
-            return new Browser().SignIn(userId, "9.5", loginAllowed).OpenPage("Exch=1&Sym=" + symbol + "&ISIN=INE000000201&Sel=" + sel);
+            return new Browser().SignIn(userId, managerVersion, loginAllowed).OpenPage("Exch=1&Sym=" + symbol + "&ISIN=INE000000201&Sel=" + sel);
         }
 
         [Fact]
@@ -36,7 +36,7 @@ namespace StockView.Tests
             Site.AddHolding("seller-10x", 1, "ABC", "INE000000201", ("1", "NSE"), ("3", "20501"), ("4", "1"), ("5001", "ABC Industries"),
                 ("5043", "NA"), ("5044", "B"), ("5045", "NA"), ("5046", ""), ("nSellOfDemat", "50"));
 
-            string page = new Browser().SignIn("seller-10x", "10.1").OpenPage("Exch=1&Sym=ABC&ISIN=INE000000201&Sel=DP");
+            string page = OpenPage("seller-10x", "1", "DP", managerVersion: "10.1");
 
             Assert.Equal("NA", Browser.Cell(page, "tdCurrentValue"));
             Assert.Equal("", Browser.Cell(page, "tdMTMValue"));
