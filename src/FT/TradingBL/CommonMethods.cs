@@ -23,13 +23,12 @@ namespace FT.TradingBL
         }
 
         /// <summary>
-        /// The URL of the order-entry page for the device, carrying the order's values as encoded
-        /// query values.
+        /// The URL of the mobile order-entry page, carrying the order's values as encoded query
+        /// values.
         /// </summary>
         public static string GetNavigateUrl(string strAction, string strToken, string strExchInst, string strMod, int intType, string strExchSegment, string strLoginAllowed, string strDevice)
         {
-            string strPage = strDevice == "Mobile" ? "~/LBS/OrderEntryM.aspx" : "~/LBS/OrderEntry.aspx";
-            return strPage + "?Action=" + HttpUtility.UrlEncode(strAction)
+            return "~/LBS/OrderEntryM.aspx?Action=" + HttpUtility.UrlEncode(strAction)
                 + "&Token=" + HttpUtility.UrlEncode(strToken)
                 + "&Exch=" + HttpUtility.UrlEncode(strExchInst)
                 + "&Mod=" + HttpUtility.UrlEncode(strMod)
