@@ -52,10 +52,10 @@ public partial class StockViewDetailsM :FT.BasePage, System.Web.SessionState.IRe
                 if (Request.QueryString["Exch"] != null && Request.QueryString["Sym"] != null && Request.QueryString["ISIN"] != null && Request.QueryString["Sel"] != null )
                 {
                     // A non-integer Exch makes Convert.ToInt32 throw, and the catch below logs it.
-                    intExchange = Convert.ToInt32(Request.QueryString["Exch"].ToString());
-                    strSymbol = (Request.QueryString["Sym"].ToString());
-                    strISIN = (Request.QueryString["ISIN"]);
-                    GetStockViewDetials(intExchange, strSymbol, strISIN, Request.QueryString["Sel"].ToString());
+                    intExchange = Convert.ToInt32(Request.QueryString["Exch"]);
+                    strSymbol = Request.QueryString["Sym"];
+                    strISIN = Request.QueryString["ISIN"];
+                    GetStockViewDetials(intExchange, strSymbol, strISIN, Request.QueryString["Sel"]);
                 }
             }
         }
@@ -344,7 +344,6 @@ public partial class StockViewDetailsM :FT.BasePage, System.Web.SessionState.IRe
                     strNetPOOLQty = drStockView["nSellOfPOOL"].ToString().Trim();
                     strScripToken = drStockView[((int)TradingFields.Globex.DScripToken).ToString()].ToString().Trim();
                     strExchName = drStockView[((int)TradingFields.Globex.ExchangeName).ToString()].ToString().Trim();
-                    strClosePrc = "";
 
                     // The close price is looked up only for a given symbol. With a blank symbol
                     // strClosePrc stays empty and the close row is hidden.
